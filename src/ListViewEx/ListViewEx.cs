@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms.Design;
@@ -32,4 +33,37 @@ namespace ListViewEx
     public delegate void SubItemEndEditingEventHandler(object sender, SubItemEndEditingEventArgs e);
 
     #endregion "Delegates"
+
+    #region "Event Arguments"
+
+    // Names one cell of a ListView: its item and the index of its sub-item
+    public class SubItemEventArgs : EventArgs
+    {
+        public SubItemEventArgs(ListViewItem item, int subItem)
+        {
+            Item = item;
+            SubItem = subItem;
+        }
+
+        public ListViewItem Item { get; }
+        public int SubItem { get; }
+    }
+
+    /// <summary>
+    /// In-place editing of a cell has finished with Text; a handler may set Cancel to refuse it.
+    /// </summary>
+    public class SubItemEndEditingEventArgs : SubItemEventArgs
+    {
+        public SubItemEndEditingEventArgs(ListViewItem item, int subItem, string text, bool cancel)
+            : base(item, subItem)
+        {
+            Text = text;
+            Cancel = cancel;
+        }
+
+        public string Text { get; }
+        public bool Cancel { get; set; }
+    }
+
+    #endregion "Event Arguments"
 }
