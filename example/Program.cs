@@ -14,7 +14,7 @@ namespace Example
         {
             var form = new Form { Text = "Edit a label", ClientSize = new Size(400, 300) };
             var page = new TabPageNoScroll { Text = "Page", AutoScroll = true };
-            var list = new ListView { View = View.Details, LabelEdit = true, FullRowSelect = true, Location = new Point(10, 10), Size = new Size(340, 150) };
+            var list = new ListView { View = View.Details, LabelEdit = true, Location = new Point(10, 10), Size = new Size(340, 150) };
             list.Columns.Add("Name", 150);
             list.Columns.Add("Value", 150);
             for (int i = 1; i <= 3; i++)
