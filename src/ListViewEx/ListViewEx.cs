@@ -6,7 +6,7 @@ using System.ComponentModel.Design;
 
 namespace ListViewEx
 {
-    #region "E_numerators"
+    #region "Enumerators"
 
     // Supported types
     public enum ListViewItemType
@@ -20,7 +20,7 @@ namespace ListViewEx
         Dropdown,
         Date
     }
-    #endregion "E_numerators"
+    #endregion "Enumerators"
 
     #region "Delegates"
 
